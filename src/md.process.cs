@@ -247,9 +247,8 @@ namespace pellato
         {
             try
             {
-                // Returns the boxed value true for any context name, unlike GetContextValue_Start
-                // and its siblings, which return null.
-                return true;
+                // Returns null for any context name, like GetContextValue_Start and its siblings.
+                return null;
             }
             catch (Exception ex)
             {

@@ -279,7 +279,7 @@ namespace pellato {
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
-			return true;
+			return null;
 
 		}
 

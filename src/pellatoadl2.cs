@@ -316,9 +316,9 @@ namespace pellato
         {
             try
             {
-                // This returns boxed true rather than null, unlike GetContextValue_Start and
-                // GetContextValue_End. Callers testing for null will see a value for every name.
-                return true;
+                // Null is returned for every context name, as in GetContextValue_Start and
+                // GetContextValue_End.
+                return null;
             }
           catch (Exception ex)
           {

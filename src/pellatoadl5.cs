@@ -259,9 +259,9 @@ namespace pellato
             try
             {
                
-                // Here the boxed value true is returned for every context name. The
-                // GetContextValue callouts further down return null instead.
-                return true;
+                // Here null is returned for every context name, as in the GetContextValue
+                // callouts further down.
+                return null;
                 
             }
             catch (System.Exception exx)

@@ -76,7 +76,7 @@ namespace pellato.tests
             Assert.Equal(1L, ilbo.GetDataItemInstances("main", "customer"));
             Assert.Null(ilbo.GetVariable("userName"));
             Assert.Equal("", ilbo.GetDisplayURL("main"));
-            Assert.Equal(true, ilbo.GetContextValue("language"));
+            Assert.Null(ilbo.GetContextValue("language"));
             ilbo.SetDataItem("main", "customer", 1, "Acme");
             ilbo.SetContextValue("language", "en");
             ilbo.UpdateScreenData("main", screen.DocumentElement);
