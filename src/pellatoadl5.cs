@@ -1763,8 +1763,7 @@ namespace pellato
         }
 
         /// <summary>
-        /// The GetContextValue callouts return null, whereas the IILBO GetContextValue returns
-        /// true.
+        /// The GetContextValue callouts return null, as the IILBO GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
