@@ -1863,7 +1863,7 @@ namespace pellato
                 // fifth is always "5" for every message this class raises.
                 iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
-            catch (Exception e)
+            catch (Exception)
             {
 
             }
