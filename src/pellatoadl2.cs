@@ -2705,13 +2705,13 @@ namespace pellato
             // about to rethrow or report. It also means the message can be lost without any trace.
             try
             {
-                ISessionManager IsManager;
+                ISessionManager ISManager;
                 // The manager is read from the session entry "SessionManager". It must have been
                 // stored there under that exact key and type earlier in the request. With no
                 // current HTTP context, no session, or a missing entry, this line or the next one
                 // throws.
-                IsManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage imsg = IsManager.GetMessageObject();
+                ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage imsg = ISManager.GetMessageObject();
                 // The error number goes first and the method label third. An empty string and the
                 // literal "5" are passed unchanged on every call. Every hook in this class depends
                 // on this argument order, so keep it when adding new messages.
