@@ -1,5 +1,5 @@
 namespace pellato {
-	#region Class : ProgramObject 
+	#region Class : pellatoadl1 
 
 	#region Using Directives
 

@@ -271,7 +271,7 @@ namespace pellato
             }
         }
         #endregion
-        #region IIlboCallOut methods
+        #region IContext methods
 
         /// <summary>
         /// The constructor callouts have no call to FillMessageObject. Their failures are rethrown
@@ -2179,7 +2179,7 @@ namespace pellato
             }
         }
         #endregion
-        #region event
+        #region IIlboCallOut methods
         /// <summary>
         /// The asynchronous task and service hooks have no try/catch. Any exception from them goes
         /// straight to the caller, with no entry in the session message list. Every one of them
